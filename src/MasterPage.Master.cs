@@ -1,0 +1,6 @@
+namespace MyCourtsOnline
+{
+    public partial class MasterPage : System.Web.UI.MasterPage
+    {
+    }
+}
