@@ -47,6 +47,12 @@ namespace MyCourtsOnline.Tests
             return answer.Substring(answer.IndexOf('|') + 1);
         }
 
+        // Whether the server marked the popup window of this name to show.
+        public static bool Shown(string page, string window)
+        {
+            return Regex.IsMatch(page, "_" + window + "\" class=\"dxpcWindow\" style=\"display:block");
+        }
+
         FormUrlEncodedContent Form(string[] fields)
         {
             var form = new Dictionary<string, string>();

@@ -42,5 +42,36 @@ namespace MyCourtsOnline.Tests
             InOrder(clinic, "Adams", "Morris", "Young");
             Assert.DoesNotContain("North", clinic);
         }
+    
+        [Fact]
+        public void SubscribingAddsTheMemberToTheAttendeesOnceConfirmed()
+        {
+            var browser = new Browser(site);
+            browser.SignIn("2002");
+            string answer = browser.Callback("btnSubscribeClickEvent|1");
+            Assert.True(Browser.Shown(answer, "confirmSubscribeWindow"));
+            Assert.DoesNotContain("Bishop", RowOf(answer, "Mixed Doubles Night"));
+
+            answer = browser.Callback("btnSubscribeConfirmedClickEvent");
+            Assert.True(Browser.Shown(answer, "subscribeWindow"));
+            Assert.Contains("You are now subscribed to Mixed Doubles Night.", answer);
+            Assert.Contains("<td>Ben</td><td>Bishop</td>", RowOf(answer, "Mixed Doubles Night"));
+
+            answer = browser.Callback("btnSubscribeClickEvent|1");
+            Assert.True(Browser.Shown(answer, "UnSubscribeWindow"));
+            Assert.False(Browser.Shown(answer, "confirmSubscribeWindow"));
+        }
+
+        [Fact]
+        public void UnsubscribingRemovesTheMemberFromTheAttendees()
+        {
+            var browser = new Browser(site);
+            Assert.Contains("Cole", RowOf(browser.SignIn("2003"), "Mixed Doubles Night"));
+            Assert.True(Browser.Shown(browser.Callback("btnSubscribeClickEvent|1"), "UnSubscribeWindow"));
+
+            string answer = browser.Callback("btnUnSubscribeClickEvent");
+            Assert.DoesNotContain("Cole", RowOf(answer, "Mixed Doubles Night"));
+            Assert.Contains("North", RowOf(answer, "Mixed Doubles Night"));
+        }
     }
 }

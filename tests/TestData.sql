@@ -14,4 +14,5 @@ INSERT INTO EventsParticipants (EventID, MembNumber, FirstName, LastName, Contac
     (2, '9001', 'Zoe', 'Young', '0411 000 001'),
     (2, '9002', 'Amy', 'Adams', '0411 000 002'),
     (2, '9003', 'Max', 'Morris', '0411 000 003'),
-    (1, '9004', 'Ned', 'North', '0411 000 004');
+    (1, '9004', 'Ned', 'North', '0411 000 004'),
+    (1, '2003', 'Cara', 'Cole', '0400 000 003');
