@@ -1,8 +1,10 @@
 -- The tests' own club: each test signs in as a member of its own, so that none sees another's changes.
-INSERT INTO Members (MembNumber, FirstName, LastName, ContactNumber) VALUES
-    ('2001', 'Alice', 'Archer', '0400 000 001'),
-    ('2002', 'Ben', 'Bishop', '0400 000 002'),
-    ('2003', 'Cara', 'Cole', '0400 000 003');
+INSERT INTO Members (MembNumber, FirstName, LastName, StreetNumber, StreetName, Suburb, PostCode, ContactNumber, HomeNumber, Email, MembershipExpires, ReceiveEmail) VALUES
+    ('2001', 'Alice', 'Archer', '1', 'First Street', 'Firsttown', '3001', '0400 000 001', '', 'alice@example.com', '2027-06-30', 1),
+    ('2002', 'Ben', 'Bishop', '2', 'Second Street', 'Secondtown', '3002', '0400 000 002', '', 'ben@example.com', '2027-06-30', 1),
+    ('2003', 'Cara', 'Cole', '3', 'Third Street', 'Thirdtown', '3003', '0400 000 003', '', 'cara@example.com', '2027-06-30', 1),
+    ('2004', 'Dan', 'Dunn', '4/14', 'Fourth Avenue', 'Fourtown', '3004', '0400 000 004', '03 9000 0004', 'dan@example.com', '2027-04-30', 1),
+    ('2005', 'Eve', 'Evans', '5', 'Fifth Street', 'Fivetown', '3005', '0400 000 005', '', 'eve@example.com', '2027-06-30', 1);
 
 INSERT INTO ClubEvents (EventID, ID, Title, ShortTitle, Organiser, ContactNumber, Fee, Active, PublishEvent, MembersOnly, Colour1, Colour2) VALUES
     (1, 1, 'Mixed Doubles Night', 'Doubles', 'Olive Organiser', '0399 000 001', 20.00, 1, 1, 0, '#FFEEDD', '#330000'),

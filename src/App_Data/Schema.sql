@@ -3,7 +3,15 @@ CREATE TABLE Members (
     MembNumber TEXT PRIMARY KEY,
     FirstName TEXT,
     LastName TEXT,
-    ContactNumber TEXT
+    StreetNumber TEXT,
+    StreetName TEXT,
+    Suburb TEXT,
+    PostCode TEXT,
+    ContactNumber TEXT,
+    HomeNumber TEXT,
+    Email TEXT,
+    MembershipExpires DATETIME,
+    ReceiveEmail BOOLEAN
 );
 
 CREATE TABLE ClubEvents (

@@ -18,7 +18,6 @@ namespace DevExpress.XtraReports.UI
     {
         public XRLabel() { DataBindings = new XRBindingCollection(); }
 
-        public string Name { get; set; }
         public string Text { get; set; }
         public XRBindingCollection DataBindings { get; private set; }
 
