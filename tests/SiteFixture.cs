@@ -54,15 +54,21 @@ namespace MyCourtsOnline.Tests
                 if (Path.GetFileName(folder) != "obj") Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
         }
 
-        static void Run(string program, string arguments, string input)
+        static string Run(string program, string arguments, string input)
         {
-            using (Process process = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardInput = true }))
+            var start = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+            using (Process process = Process.Start(start))
             {
                 process.StandardInput.Write(input);
                 process.StandardInput.Close();
+                string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
+                return output.Trim();
             }
         }
+
+        // What the site's database answers to a query, as sqlite3 prints it.
+        public string Query(string sql) { return Run("sqlite3", Path.Combine(site, "App_Data", "MyCourtsOnline.db"), sql); }
 
         static int FreePort()
         {

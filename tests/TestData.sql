@@ -4,7 +4,12 @@ INSERT INTO Members (MembNumber, FirstName, LastName, StreetNumber, StreetName, 
     ('2002', 'Ben', 'Bishop', '2', 'Second Street', 'Secondtown', '3002', '0400 000 002', '', 'ben@example.com', '2027-06-30', 1),
     ('2003', 'Cara', 'Cole', '3', 'Third Street', 'Thirdtown', '3003', '0400 000 003', '', 'cara@example.com', '2027-06-30', 1),
     ('2004', 'Dan', 'Dunn', '4/14', 'Fourth Avenue', 'Fourtown', '3004', '0400 000 004', '03 9000 0004', 'dan@example.com', '2027-04-30', 1),
-    ('2005', 'Eve', 'Evans', '5', 'Fifth Street', 'Fivetown', '3005', '0400 000 005', '', 'eve@example.com', '2027-06-30', 1);
+    ('2005', 'Eve', 'Evans', '5', 'Fifth Street', 'Fivetown', '3005', '0400 000 005', '', 'eve@example.com', '2027-06-30', 1),
+    ('2006', 'Fay', 'Fox', '6', 'Sixth Street', 'Sixtown', '3006', '0400 000 006', '', 'fay@example.com', '2027-06-30', 1),
+    ('2007', 'Gus', 'Grant', '7', 'Seventh Street', 'Seventown', '3007', '0400 000 007', '', 'gus@example.com', '2027-04-30', 1),
+    ('2008', 'Hal', 'Hope', '8', 'Eighth Street', 'Eightown', '3008', '0400 000 008', '', 'hal@example.com', '2026-01-31', 1),
+    ('2009', 'Ivy', 'Irwin', '9', 'Ninth Street', 'Ninetown', '3009', '0400 000 009', '', 'ivy@example.com', '2027-04-30', 1),
+    ('2010', 'Jed', 'Jones', '10', 'Tenth Street', 'Tentown', '3010', '0400 000 010', '', 'jed@example.com', '2027-04-30', 1);
 
 INSERT INTO ClubEvents (EventID, ID, Title, ShortTitle, Organiser, ContactNumber, Fee, Active, PublishEvent, MembersOnly, Colour1, Colour2) VALUES
     (1, 1, 'Mixed Doubles Night', 'Doubles', 'Olive Organiser', '0399 000 001', 20.00, 1, 1, 0, '#FFEEDD', '#330000'),

@@ -37,3 +37,13 @@ CREATE TABLE EventsParticipants (
     LastName TEXT,
     ContactNumber TEXT
 );
+
+CREATE TABLE MembershipRenewals (
+    ID INTEGER PRIMARY KEY AUTOINCREMENT,
+    MembNumber TEXT REFERENCES Members (MembNumber),
+    MemberName TEXT,
+    Amount DECIMAL,
+    PaidBy TEXT,
+    PaidOn DATETIME,
+    NewExpiry DATETIME
+);

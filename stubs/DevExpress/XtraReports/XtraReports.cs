@@ -136,7 +136,6 @@ namespace DevExpress.XtraReports.Web
     public abstract class ReportToolbarItem
     {
         public ReportToolbarItemKind ItemKind { get; set; }
-        internal virtual string Caption { get { return ItemKind.ToString(); } }
     }
 
     public class ReportToolbarButton : ReportToolbarItem
@@ -146,15 +145,11 @@ namespace DevExpress.XtraReports.Web
         public string ToolTip { get; set; }
     }
 
-    public class ReportToolbarSeparator : ReportToolbarItem
-    {
-        internal override string Caption { get { return "|"; } }
-    }
+    public class ReportToolbarSeparator : ReportToolbarItem { }
 
     public class ReportToolbarLabel : ReportToolbarItem
     {
         public string Text { get; set; }
-        internal override string Caption { get { return Text; } }
     }
 
     public class ReportToolbarComboBox : ReportToolbarItem
@@ -183,7 +178,7 @@ namespace DevExpress.XtraReports.Web
         public ReportToolbarLabelStyle LabelStyle { get; private set; }
     }
 
-    // Renders plainly: the names of its items, for the viewer it was given.
+    // Renders plainly: an empty bar that names the viewer it was given.
     public class ReportToolbar : ASPxWebControl
     {
         public ReportToolbar()
@@ -197,11 +192,10 @@ namespace DevExpress.XtraReports.Web
         public bool ShowDefaultButtons { get; set; }
         public ReportToolbarStyles Styles { get; private set; }
 
-        protected override void RenderContents(HtmlTextWriter writer)
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            if (ReportViewer == null) return;
-            foreach (ReportToolbarItem item in Items)
-                writer.Write("<span class=\"dxxrToolbarItem\">{0}</span> ", HttpUtility.HtmlEncode(item.Caption));
+            if (ReportViewer != null) writer.AddAttribute("data-reportviewer", ReportViewer.ClientID);
+            base.AddAttributesToRender(writer);
         }
     }
 }
