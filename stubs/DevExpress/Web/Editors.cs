@@ -10,13 +10,13 @@ using System.Web.UI.WebControls;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { True, False }
 }
 
 namespace DevExpress.Web
 {
-    public enum ErrorDisplayMode { ImageWithText, ImageWithTooltip, Text, None }
-    public enum ErrorTextPosition { Right, Left, Top, Bottom }
+    public enum ErrorDisplayMode { ImageWithTooltip }
+    public enum ErrorTextPosition { Left }
 
     public class ASPxWebControl : WebControl
     {
@@ -232,11 +232,9 @@ namespace DevExpress.Web
             set { selectedIndex = value; }
         }
 
-        public ListEditItem SelectedItem { get { return SelectedIndex >= 0 && SelectedIndex < Items.Count ? Items[SelectedIndex] : null; } }
-
         public object Value
         {
-            get { return SelectedItem == null ? null : SelectedItem.Value; }
+            get { return SelectedIndex >= 0 ? Items[SelectedIndex].Value : null; }
             set
             {
                 selectedIndex = -1;

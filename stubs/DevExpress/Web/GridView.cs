@@ -16,8 +16,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.Web
 {
-    public enum GridViewRowType { Data, Detail }
-
     public class GridColumnEditFormSettings
     {
         public DefaultBoolean Visible { get; set; }
@@ -150,19 +148,13 @@ namespace DevExpress.Web
     {
         readonly object dataItem;
 
-        public ASPxGridViewTableRowEventArgs(TableRow row, GridViewRowType rowType, int visibleIndex, object keyValue, object dataItem)
+        public ASPxGridViewTableRowEventArgs(TableRow row, object dataItem)
         {
             Row = row;
-            RowType = rowType;
-            VisibleIndex = visibleIndex;
-            KeyValue = keyValue;
             this.dataItem = dataItem;
         }
 
         public TableRow Row { get; private set; }
-        public GridViewRowType RowType { get; private set; }
-        public int VisibleIndex { get; private set; }
-        public object KeyValue { get; private set; }
 
         public object GetValue(string fieldName) { return ASPxGridView.GetFieldValue(dataItem, fieldName); }
     }
@@ -254,7 +246,7 @@ namespace DevExpress.Web
                     else
                         cell.Text = HttpUtility.HtmlEncode(column.Format(GetFieldValue(item, column.FieldName)));
                 }
-                if (HtmlRowCreated != null) HtmlRowCreated(this, new ASPxGridViewTableRowEventArgs(row, GridViewRowType.Data, index, key, item));
+                if (HtmlRowCreated != null) HtmlRowCreated(this, new ASPxGridViewTableRowEventArgs(row, item));
                 if (details)
                 {
                     var detailRow = new TableRow { CssClass = "dxgvDetailRow" };

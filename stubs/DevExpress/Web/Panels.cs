@@ -9,10 +9,10 @@ using System.Web.UI.WebControls;
 
 namespace DevExpress.Web
 {
-    public enum CloseAction { Default, OuterMouseClick, MouseOut, CloseButton, None }
-    public enum ImagePosition { Left, Right, Top, Bottom }
-    public enum PopupHorizontalAlign { NotSet, WindowCenter }
-    public enum PopupVerticalAlign { NotSet, WindowCenter }
+    public enum CloseAction { CloseButton }
+    public enum ImagePosition { Right }
+    public enum PopupHorizontalAlign { WindowCenter }
+    public enum PopupVerticalAlign { WindowCenter }
 
     public class Margins
     {

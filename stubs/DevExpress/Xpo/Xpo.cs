@@ -16,7 +16,7 @@ using Mono.Data.Sqlite;
 
 namespace DevExpress.Xpo
 {
-    public enum AutoCreateOption { None, SchemaOnly, DatabaseAndSchema }
+    public enum AutoCreateOption { None }
 
     public interface IDataLayer
     {
@@ -44,7 +44,7 @@ namespace DevExpress.Xpo
     {
         public KeyAttribute() { }
         public KeyAttribute(bool autoGenerate) { AutoGenerate = autoGenerate; }
-        public bool AutoGenerate { get; set; }
+        public bool AutoGenerate { get; private set; }
     }
 
     // A criteria string: [Field], ? for each parameter in turn, True, False, And, Or and comparisons.
@@ -83,7 +83,7 @@ namespace DevExpress.Xpo
         public void Delete() { Session.Delete(this); }
     }
 
-    public class Session : IDisposable
+    public class Session
     {
         readonly IDataLayer dataLayer;
 
@@ -104,7 +104,7 @@ namespace DevExpress.Xpo
             return GetObjects(typeof(T), criteria, null).Cast<T>().FirstOrDefault();
         }
 
-        public IList GetObjects(Type type, CriteriaOperator criteria, string sorting)
+        internal IList GetObjects(Type type, CriteriaOperator criteria, string sorting)
         {
             string sql = "SELECT * FROM \"" + type.Name + "\"" + (criteria == null ? "" : " WHERE " + criteria.ToSql())
                 + (string.IsNullOrEmpty(sorting) ? "" : " ORDER BY " + sorting);
@@ -176,8 +176,6 @@ namespace DevExpress.Xpo
                 }
             }
         }
-
-        public void Dispose() { }
     }
 
     // Selects the objects of TypeName where Criteria holds (its ? filled from CriteriaParameters), ordered by DefaultSorting.
@@ -190,7 +188,6 @@ namespace DevExpress.Xpo
         public ParameterCollection CriteriaParameters { get; private set; }
         public string DefaultSorting { get; set; }
         public bool ServerMode { get; set; }
-        public Session Session { get; set; }
 
         protected override DataSourceView GetView(string viewName) { return new XpoDataSourceView(this, viewName); }
 
@@ -204,7 +201,7 @@ namespace DevExpress.Xpo
             {
                 object[] values = owner.CriteriaParameters.GetValues(HttpContext.Current, owner).Values.Cast<object>().ToArray();
                 CriteriaOperator criteria = owner.Criteria == null ? null : CriteriaOperator.Parse(owner.Criteria, values);
-                return (owner.Session ?? new Session()).GetObjects(BuildManager.GetType(owner.TypeName, true), criteria, owner.DefaultSorting);
+                return new Session().GetObjects(BuildManager.GetType(owner.TypeName, true), criteria, owner.DefaultSorting);
             }
         }
     }

@@ -25,13 +25,8 @@ namespace DevExpress.XtraReports.UI
         {
             foreach (XRBinding binding in DataBindings)
                 if (binding.PropertyName == "Text")
-                    return string.Format(CultureInfo.CurrentCulture, binding.FormatString ?? "{0}", FieldValue(row, binding.DataMember));
+                    return string.Format(CultureInfo.CurrentCulture, binding.FormatString ?? "{0}", ASPxGridView.GetFieldValue(row, binding.DataMember));
             return Text;
-        }
-
-        static object FieldValue(object row, string field)
-        {
-            return row == null ? null : System.ComponentModel.TypeDescriptor.GetProperties(row).Find(field, true).GetValue(row);
         }
     }
 
@@ -67,7 +62,7 @@ namespace DevExpress.XtraReports.UI
 
     public class DetailBand : Band { }
 
-    public class XtraReport : IDisposable
+    public class XtraReport
     {
         public XtraReport() { Bands = new List<Band>(); }
 
@@ -85,8 +80,6 @@ namespace DevExpress.XtraReports.UI
                     if (band is DetailBand)
                         foreach (XRLabel label in band.Controls) yield return label.GetText(row);
         }
-
-        public void Dispose() { }
     }
 }
 
@@ -96,7 +89,7 @@ namespace DevExpress.XtraReports.Web
 
     public enum ReportToolbarItemKind
     {
-        Custom, Search, PrintReport, PrintPage, FirstPage, PreviousPage, PageNumber, PageCount, NextPage, LastPage, SaveToDisk, SaveFormat, SaveToWindow
+        Search, PrintReport, PrintPage, FirstPage, PreviousPage, PageNumber, PageCount, NextPage, LastPage, SaveToDisk, SaveFormat, SaveToWindow
     }
 
     // Shows the text of its Report; when none is given, it makes one of the type that ReportName names.
