@@ -31,16 +31,24 @@ namespace MyCourtsOnline.Tests
             start.EnvironmentVariables["FASTCGI_PORT"] = FreePort().ToString();
             server = Process.Start(start);
             BaseAddress = new Uri("http://127.0.0.1:" + port + "/");
-            for (int tries = 0; ; tries++)
-                try
-                {
-                    new WebClient().DownloadString(new Uri(BaseAddress, "Login.aspx"));
-                    break;
-                }
-                catch (WebException) when (tries < 120)
-                {
-                    Thread.Sleep(500);
-                }
+            try
+            {
+                for (int tries = 0; ; tries++)
+                    try
+                    {
+                        new WebClient().DownloadString(new Uri(BaseAddress, "Login.aspx"));
+                        break;
+                    }
+                    catch (WebException) when (tries < 120)
+                    {
+                        Thread.Sleep(500);
+                    }
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         public Uri BaseAddress { get; private set; }
