@@ -46,8 +46,6 @@ namespace DevExpress.Web
             writer.Write("<script type=\"text/javascript\">dx.init({0}, {1});</script>",
                 ClientInstanceName == null ? "null" : HttpUtility.JavaScriptStringEncode(ClientInstanceName, true), construction);
         }
-
-        protected string Encoded(string text) { return EncodeHtml ? HttpUtility.HtmlEncode(text) : text; }
     }
 
     public class ASPxLabel : ASPxWebControl
@@ -58,7 +56,7 @@ namespace DevExpress.Web
         public string AssociatedControlID { get; set; }
         public DevExpress.Utils.DefaultBoolean Wrap { get; set; }
 
-        protected override void RenderContents(HtmlTextWriter writer) { writer.Write(Encoded(Text)); }
+        protected override void RenderContents(HtmlTextWriter writer) { writer.Write(EncodeHtml ? HttpUtility.HtmlEncode(Text) : Text); }
     }
 
     public class ValidationPattern
