@@ -217,7 +217,7 @@ namespace DevExpress.Web
             IEnumerable data = null;
             ((IDataSource)FindDataSource()).GetView("").Select(DataSourceSelectArguments.Empty, result => data = result);
 
-            var table = new Table { Caption = Caption, CellPadding = 4 };
+            var table = new Table { Caption = Caption, CellPadding = 4, EnableViewState = false };
             Controls.Add(table);
             List<GridViewColumn> columns = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
             bool details = SettingsDetail.ShowDetailRow && Templates.DetailRow != null;
