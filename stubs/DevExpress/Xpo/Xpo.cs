@@ -74,13 +74,14 @@ namespace DevExpress.Xpo
 
     public abstract class XPLiteObject
     {
-        protected XPLiteObject(Session session) { Session = session; }
+        readonly Session session;
 
-        public Session Session { get; private set; }
+        protected XPLiteObject(Session session) { this.session = session; }
+
         internal bool IsLoaded { get; set; }
 
-        public void Save() { Session.Save(this); }
-        public void Delete() { Session.Delete(this); }
+        public void Save() { session.Save(this); }
+        public void Delete() { session.Delete(this); }
     }
 
     public class Session
