@@ -6,7 +6,10 @@
     protected void btnSignIn_Click(object sender, EventArgs e)
     {
         if (new Session().GetObjectByKey<MCData.Members>(tbMembNumber.Text.Trim()) != null)
-            FormsAuthentication.RedirectFromLoginPage(tbMembNumber.Text.Trim(), false);
+        {
+            FormsAuthentication.SetAuthCookie(tbMembNumber.Text.Trim(), false);
+            Response.Redirect(Request.QueryString["ReturnUrl"] ?? FormsAuthentication.DefaultUrl);
+        }
         else
             lblMessage.Text = "That member number is not known.";
     }

@@ -19,6 +19,12 @@ namespace MyCourtsOnline.Tests
 
             browser.Submit("ctl00$mainContent$tbMembNumber", "2001", "ctl00$mainContent$btnSignIn", "Sign in");
             Assert.EndsWith("/Events.aspx", browser.Address.AbsolutePath);
+
+            // Reached directly, with no page to return to, the sign-in page hands on to the site's default page.
+            browser = new Browser(site);
+            browser.Get("Login.aspx");
+            browser.Submit("ctl00$mainContent$tbMembNumber", "2001", "ctl00$mainContent$btnSignIn", "Sign in");
+            Assert.EndsWith("/Events.aspx", browser.Address.AbsolutePath);
         }
     }
 }
