@@ -22,8 +22,7 @@ namespace MyCourtsOnline.Tests
 
             // Reached directly, with no page to return to, the sign-in page hands on to the site's default page.
             browser = new Browser(site);
-            browser.Get("Login.aspx");
-            browser.Submit("ctl00$mainContent$tbMembNumber", "2001", "ctl00$mainContent$btnSignIn", "Sign in");
+            browser.SignIn("2001", "Login.aspx");
             Assert.EndsWith("/Events.aspx", browser.Address.AbsolutePath);
         }
     }
