@@ -24,19 +24,20 @@ namespace MyCourtsOnline
                 case "btnSubscribeConfirmedClickEvent":
                     var member = session.GetObjectByKey<Members>(User.Identity.Name);
                     var clubEvent = session.GetObjectByKey<ClubEvents>(Session["SubscribeEventID"]);
-                    new EventsParticipants(session)
-                    {
-                        EventID = clubEvent.EventID,
-                        MembNumber = member.MembNumber,
-                        FirstName = member.FirstName,
-                        LastName = member.LastName,
-                        ContactNumber = member.ContactNumber
-                    }.Save();
+                    if (FindParticipant(session) == null)
+                        new EventsParticipants(session)
+                        {
+                            EventID = clubEvent.EventID,
+                            MembNumber = member.MembNumber,
+                            FirstName = member.FirstName,
+                            LastName = member.LastName,
+                            ContactNumber = member.ContactNumber
+                        }.Save();
                     ASPxLabelSubscribeWindow.Text = "You are now subscribed to " + HttpUtility.HtmlEncode(clubEvent.Title) + ".";
                     ShowWindow("subscribeWindow");
                     break;
                 case "btnUnSubscribeClickEvent":
-                    FindParticipant(session).Delete();
+                    FindParticipant(session)?.Delete();
                     break;
             }
         }

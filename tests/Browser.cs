@@ -39,11 +39,12 @@ namespace MyCourtsOnline.Tests
             return Submit("ctl00$mainContent$tbMembNumber", membNumber, "ctl00$mainContent$btnSignIn", "Sign in");
         }
 
-        // The callback panel's PerformCallback(parameter): the form's fields as they are, with the fields given; returns the panel's new content.
+        // The callback panel's PerformCallback(parameter): the form's fields as they are, with the fields given; returns the panel's new content, or throws the server's error.
         public string Callback(string parameter, params string[] fields)
         {
             string answer = client.PostAsync(Address, Form(fields.Concat(new[] { "__CALLBACKID", CallbackPanel, "__CALLBACKPARAM", parameter }).ToArray()))
                 .Result.Content.ReadAsStringAsync().Result;
+            if (answer.StartsWith("e")) throw new InvalidOperationException(answer);
             return answer.Substring(answer.IndexOf('|') + 1);
         }
 

@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace MyCourtsOnline.Tests
@@ -57,6 +58,10 @@ namespace MyCourtsOnline.Tests
             Assert.Contains("You are now subscribed to Mixed Doubles Night.", answer);
             Assert.Contains("<td>Ben</td><td>Bishop</td>", RowOf(answer, "Mixed Doubles Night"));
 
+            // A confirmation that arrives twice subscribes the member once.
+            answer = browser.Callback("btnSubscribeConfirmedClickEvent");
+            Assert.Single(Regex.Matches(RowOf(answer, "Mixed Doubles Night"), "Bishop"));
+
             answer = browser.Callback("btnSubscribeClickEvent|1");
             Assert.True(Browser.Shown(answer, "UnSubscribeWindow"));
             Assert.False(Browser.Shown(answer, "confirmSubscribeWindow"));
@@ -70,6 +75,11 @@ namespace MyCourtsOnline.Tests
             Assert.True(Browser.Shown(browser.Callback("btnSubscribeClickEvent|1"), "UnSubscribeWindow"));
 
             string answer = browser.Callback("btnUnSubscribeClickEvent");
+            Assert.DoesNotContain("Cole", RowOf(answer, "Mixed Doubles Night"));
+            Assert.Contains("North", RowOf(answer, "Mixed Doubles Night"));
+
+            // A confirmation that arrives after the member is gone leaves the list as it is.
+            answer = browser.Callback("btnUnSubscribeClickEvent");
             Assert.DoesNotContain("Cole", RowOf(answer, "Mixed Doubles Night"));
             Assert.Contains("North", RowOf(answer, "Mixed Doubles Night"));
         }
